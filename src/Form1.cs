@@ -2,13 +2,16 @@ using System;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 using System.IO;
-using MigraDoc.DocumentObjectModel;
-using MigraDoc.DocumentObjectModel.Tables;
-using MigraDoc.Rendering;
+using MigraDocCore.DocumentObjectModel;
+using MigraDocCore.DocumentObjectModel.Tables;
+using MigraDocCore.DocumentObjectModel.MigraDoc.DocumentObjectModel.Shapes;
+using MigraDocCore.Rendering;
 using MigraDoc.RtfRendering;
 
 namespace MSFD_ART11_PDF
 {
+    using MigraDoc = MigraDocCore;
+
     /// <summary>
     /// Form object to be able to convert files that have an XML schema. XML files can be converted to PDF or RTF file format.
     /// </summary>
@@ -22,6 +25,7 @@ namespace MSFD_ART11_PDF
             // Builds the controls and wires their events; nothing else happens until Form1_Load
             // sets the selections.
             InitializeComponent();
+            ImageSource.ImageSourceImpl = new PdfSharpCore.Utils.ImageSharpImageSource<SixLabors.ImageSharp.PixelFormats.Rgba32>();
         }
 
         /// <summary>
@@ -387,7 +391,7 @@ namespace MSFD_ART11_PDF
                     paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
                     // The path comes straight from the image dialog; an unreadable file fails at
                     // render time and shows the conversion failure message.
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(this.txtImageFile.Text);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile(this.txtImageFile.Text));
                     // Only the height is fixed; with the locked aspect ratio the width follows the
                     // source image, so logos of any size fit the row height.
                     imgLeft.Height = "1.25cm";
@@ -404,7 +408,7 @@ namespace MSFD_ART11_PDF
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
                 // A relative path, resolved against the process working directory, so the Images
                 // folder must sit there when the tool runs.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 // Same 1.25 cm height as the left logo so both header images line up.
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
@@ -485,7 +489,7 @@ namespace MSFD_ART11_PDF
                     // the table style.
                     rowProgramme.Cells[0].Format.Font.Bold = true;
                     rowProgramme.Cells[0].Format.Font.Color = Colors.White;
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#002060");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("MONITORING PROGRAMME", language));
                     // MergeRight = 3 joins columns 1 to 4, so single-value rows span the full
                     // right-hand area.
@@ -496,7 +500,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Description of the monitoring programme.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Introduction/overview of programme", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeDescription);
@@ -506,7 +510,7 @@ namespace MSFD_ART11_PDF
                     {
                         //Initialize a new row that represents Purpose of programme.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Purpose of programme", language));
                         // Codes are translated and joined with a comma and a line break, e.g. two
                         // codes give "A,\r\nB" on Windows.
@@ -537,7 +541,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Other EU or international policies to which programme contributes.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Other EU or international policies to which programme contributes", language));
                             String OtherPoliciesConventions = String.Empty;
                             foreach (String OtherPoliciesConventionsList in monitoringProgramme.OtherPoliciesConventions)
@@ -559,7 +563,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Monitoring details.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring details", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         // Raw text from the XML is shown as given, without translation.
@@ -567,7 +571,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Ecosystem components, anthropogenic pressures and activities monitored.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Ecosystem components, anthropogenic pressures and activities monitored", language));
 
                         //It has been created to combine cells in a right way.
@@ -604,7 +608,7 @@ namespace MSFD_ART11_PDF
                                 // Column 1 of this row holds the "Elements monitored" label,
                                 // indented one column under the feature.
                                 MigraDoc.DocumentObjectModel.Tables.Row rowElement = tblProgramme.AddRow();
-                                rowElement.Cells[1].Shading.Color = Color.Parse("#FBE4D5");
+                                rowElement.Cells[1].Shading.Color = Color.Parse("0xFFFBE4D5");
                                 rowElement.Cells[1].AddParagraph(txtLanguage.getText("Elements monitored", language));
 
                                 //It is used to combine cells in a right way.
@@ -643,7 +647,7 @@ namespace MSFD_ART11_PDF
                                         // Column 2 holds the criteria label, one level deeper than
                                         // the element label.
                                         MigraDoc.DocumentObjectModel.Tables.Row rowCriteria = tblProgramme.AddRow();
-                                        rowCriteria.Cells[2].Shading.Color = Color.Parse("#FBE4D5");
+                                        rowCriteria.Cells[2].Shading.Color = Color.Parse("0xFFFBE4D5");
                                         rowCriteria.Cells[2].AddParagraph(txtLanguage.getText("GES criteria addressed", language));
 
                                         //It is used to combine cells in a right way.
@@ -684,7 +688,7 @@ namespace MSFD_ART11_PDF
                                                 // The parameter row puts its label in column 3 and
                                                 // the joined values in column 4.
                                                 MigraDoc.DocumentObjectModel.Tables.Row rowParameter = tblProgramme.AddRow();
-                                                rowParameter.Cells[3].Shading.Color = Color.Parse("#FBE4D5");
+                                                rowParameter.Cells[3].Shading.Color = Color.Parse("0xFFFBE4D5");
                                                 rowParameter.Cells[3].AddParagraph(txtLanguage.getText("Parameters monitored", language));
                                                 // The parameter row lies under three labels, so all
                                                 // three counters grow. Example: one feature with one
@@ -754,7 +758,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Spatial scope.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Spatial zones monitored", language));
                         // Same ",\r\n" join, translated through getSpatialScope; a programme
                         // without SpatialScope throws in the loop.
@@ -775,7 +779,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Temporal scope.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Start(and end) date of the programme", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         // TemporalScope is printed as given in the XML, without reformatting.
@@ -783,7 +787,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Monitoring frequency.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Frequency of the monitoring", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         // A single frequency code, translated rather than joined.
@@ -791,7 +795,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Monitoring type.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Type of monitoring", language));
                         String MonitoringType = String.Empty;
                         // No null check here, so MonitoringType must be present for programmes
@@ -815,7 +819,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Data management & access.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Data management and access", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.DataManagement);
@@ -826,7 +830,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Indicators to which the programme contributes.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Indicators to which the programme contributes", language));
                             String RelatedIndicators = String.Empty;
                             foreach (ART11_ProgrammesMonitoringProgrammeRelatedIndicator RelatedIndicatorList in monitoringProgramme.RelatedIndicator)
@@ -851,7 +855,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Contact.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Contact", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.Contact);
@@ -862,7 +866,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents References.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("References", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.References);
@@ -950,7 +954,7 @@ namespace MSFD_ART11_PDF
                 {
                     Paragraph paraImgLeft = rowHeader.Cells[0].AddParagraph();
                     paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(this.txtImageFile.Text);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile(this.txtImageFile.Text));
                     imgLeft.Height = "1.25cm";
                     imgLeft.LockAspectRatio = true;
                     imgLeft.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -962,7 +966,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgRight = rowHeader.Cells[1].AddParagraph();
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
                 // Relative to the working directory, as in the programmes method.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
                 imgRight.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1030,7 +1034,7 @@ namespace MSFD_ART11_PDF
                         MigraDoc.DocumentObjectModel.Tables.Row rowStrategiy = tblStrategy.AddRow();
                         rowStrategiy.Cells[0].Format.Font.Bold = true;
                         rowStrategiy.Cells[0].Format.Font.Color = Colors.White;
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#002060");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("MONITORING STRATEGY", language));
                         // Descriptor codes are translated through the same lookup used for GES
                         // criteria.
@@ -1038,14 +1042,14 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents monitoring strategy
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Description of the monitoring strategy", language));
                         // Free text from the XML is shown unchanged.
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.MonitoringStrategyDescription);
 
                         //Initialize a new row that represents gaps and plans
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Description of the gaps and plans to complete the implementation of monitoring", language));
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.Gaps_Plans);
 
@@ -1054,7 +1058,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Monitoring programmes that contribute to this strategy.
                             rowStrategiy = tblStrategy.AddRow();
-                            rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Monitoring programmes that contribute to this strategy", language));
                             String MonitoringProgrammes = String.Empty;
                             foreach (String MonitoringProgrammesList in monitoringStrategy.MonitoringProgrammes)
@@ -1168,7 +1172,7 @@ namespace MSFD_ART11_PDF
                 {
                     Paragraph paraImgLeft = rowHeader.Cells[0].AddParagraph();
                     paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImgLeft);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile(ImgLeft));
                     imgLeft.Height = "1.25cm";
                     imgLeft.LockAspectRatio = true;
                     imgLeft.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1182,7 +1186,7 @@ namespace MSFD_ART11_PDF
                 {
                     Paragraph paraImgCenter = rowHeader.Cells[1].AddParagraph();
                     paraImgCenter.Format.Alignment = ParagraphAlignment.Left;
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage(ImgCenter);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage(ImageSource.FromFile(ImgCenter));
                     imgCenter.Height = "1.25cm";
                     imgCenter.LockAspectRatio = true;
                     imgCenter.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1194,7 +1198,7 @@ namespace MSFD_ART11_PDF
                 // The standard logo always goes in the third, 6 cm cell.
                 Paragraph paraImgRight = rowHeader.Cells[2].AddParagraph();
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
                 imgRight.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1261,14 +1265,14 @@ namespace MSFD_ART11_PDF
                     MigraDoc.DocumentObjectModel.Tables.Row rowProgramme = tblProgramme.AddRow();
                     rowProgramme.Cells[0].Format.Font.Bold = true;
                     rowProgramme.Cells[0].Format.Font.Color = Colors.White;
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#002060");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("MONITORING PROGRAMME", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeCode + " - " + monitoringProgramme.ProgrammeName);
 
                     //Initialize a new row that represents Description of the monitoring programme.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Introduction/overview of programme", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeDescription);
@@ -1278,7 +1282,7 @@ namespace MSFD_ART11_PDF
                     {
                         //Initialize a new row that represents Purpose of programme.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Purpose of programme", language));
                         String MonitoringPurpose = String.Empty;
                         // No null check, so MonitoringPurpose is required for programmes still in
@@ -1302,7 +1306,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Other EU or international policies to which programme contributes.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Other EU or international policies to which programme contributes", language));
                             String OtherPoliciesConventions = String.Empty;
                             foreach (String OtherPoliciesConventionsList in monitoringProgramme.OtherPoliciesConventions)
@@ -1322,14 +1326,14 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Monitoring details.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring details", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         rowProgramme.Cells[1].AddParagraph(monitoringProgramme.MonitoringDetails);
 
                         //Initialize a new row that represents Ecosystem components, anthropogenic pressures and activities monitored.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Ecosystem components, anthropogenic pressures and activities monitored", language));
 
                         //It has been created to combine cells in a right way.
@@ -1358,7 +1362,7 @@ namespace MSFD_ART11_PDF
                             if (featureShortList.Element != null && featureShortList.Element.Length != 0)
                             {
                                 MigraDoc.DocumentObjectModel.Tables.Row rowElement = tblProgramme.AddRow();
-                                rowElement.Cells[1].Shading.Color = Color.Parse("#FBE4D5");
+                                rowElement.Cells[1].Shading.Color = Color.Parse("0xFFFBE4D5");
                                 rowElement.Cells[1].AddParagraph(txtLanguage.getText("Elements monitored", language));
 
                                 //It is used to combine cells in a right way.
@@ -1388,7 +1392,7 @@ namespace MSFD_ART11_PDF
                                     if (elementShortList.Criteria != null && elementShortList.Criteria.Length != 0)
                                     {
                                         MigraDoc.DocumentObjectModel.Tables.Row rowCriteria = tblProgramme.AddRow();
-                                        rowCriteria.Cells[2].Shading.Color = Color.Parse("#FBE4D5");
+                                        rowCriteria.Cells[2].Shading.Color = Color.Parse("0xFFFBE4D5");
                                         rowCriteria.Cells[2].AddParagraph(txtLanguage.getText("GES criteria addressed", language));
 
                                         //It is used to combine cells in a right way.
@@ -1421,7 +1425,7 @@ namespace MSFD_ART11_PDF
                                             if (criteriasShortList.Parameter != null && criteriasShortList.Parameter.Length != 0)
                                             {
                                                 MigraDoc.DocumentObjectModel.Tables.Row rowParameter = tblProgramme.AddRow();
-                                                rowParameter.Cells[3].Shading.Color = Color.Parse("#FBE4D5");
+                                                rowParameter.Cells[3].Shading.Color = Color.Parse("0xFFFBE4D5");
                                                 rowParameter.Cells[3].AddParagraph(txtLanguage.getText("Parameters monitored", language));
                                                 // The parameter row adds one row to each of the
                                                 // three enclosing spans.
@@ -1479,7 +1483,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Spatial scope.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Spatial zones monitored", language));
                         String SpatialScopes = String.Empty;
                         foreach (String SpatialScopesList in monitoringProgramme.SpatialScope)
@@ -1498,21 +1502,21 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Temporal scope.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Start(and end) date of the programme", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         rowProgramme.Cells[1].AddParagraph(monitoringProgramme.TemporalScope);
 
                         //Initialize a new row that represents Monitoring frequency.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Frequency of the monitoring", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         rowProgramme.Cells[1].AddParagraph(txtLanguage.getFrequency(monitoringProgramme.MonitoringFrequency, language));
 
                         //Initialize a new row that represents Monitoring type.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Type of monitoring", language));
                         String MonitoringType = String.Empty;
                         foreach (String monitoringTypeList in monitoringProgramme.MonitoringType)
@@ -1534,7 +1538,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Data management & access.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Data management and access", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.DataManagement);
@@ -1545,7 +1549,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Indicators to which the programme contributes.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Indicators to which the programme contributes", language));
                             String RelatedIndicators = String.Empty;
                             foreach (ART11_ProgrammesMonitoringProgrammeRelatedIndicator RelatedIndicatorList in monitoringProgramme.RelatedIndicator)
@@ -1568,7 +1572,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Contact.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Contact", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.Contact);
@@ -1579,7 +1583,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents References.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("References", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.References);
@@ -1676,7 +1680,7 @@ namespace MSFD_ART11_PDF
                 {
                     Paragraph paraImgLeft = rowHeader.Cells[0].AddParagraph();
                     paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImgLeft);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile(ImgLeft));
                     imgLeft.Height = "1.25cm";
                     imgLeft.LockAspectRatio = true;
                     imgLeft.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1690,7 +1694,7 @@ namespace MSFD_ART11_PDF
                 {
                     Paragraph paraImgCenter = rowHeader.Cells[1].AddParagraph();
                     paraImgCenter.Format.Alignment = ParagraphAlignment.Left;
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage(ImgCenter);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage(ImageSource.FromFile(ImgCenter));
                     imgCenter.Height = "1.25cm";
                     imgCenter.LockAspectRatio = true;
                     imgCenter.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1702,7 +1706,7 @@ namespace MSFD_ART11_PDF
                 // The standard logo always goes in the right-hand cell.
                 Paragraph paraImgRight = rowHeader.Cells[2].AddParagraph();
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
                 imgRight.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1766,7 +1770,7 @@ namespace MSFD_ART11_PDF
                         MigraDoc.DocumentObjectModel.Tables.Row rowStrategiy = tblStrategy.AddRow();
                         rowStrategiy.Cells[0].Format.Font.Bold = true;
                         rowStrategiy.Cells[0].Format.Font.Color = Colors.White;
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#002060");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("MONITORING STRATEGY", language));
                         // The descriptor goes in the title row's value cell, translated through
                         // getGESComponent.
@@ -1774,7 +1778,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents monitoring strategy
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         // This label is passed as a literal, not through Texts, so it always
                         // appears in English even in Dutch or French output.
                         rowStrategiy.Cells[0].AddParagraph("Description of the monitoring strategy");
@@ -1782,7 +1786,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents gaps and plans
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Description of the gaps and plans to complete the implementation of monitoring", language));
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.Gaps_Plans);
 
@@ -1791,7 +1795,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Monitoring programmes that contribute to this strategy.
                             rowStrategiy = tblStrategy.AddRow();
-                            rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Monitoring programmes that contribute to this strategy", language));
                             String MonitoringProgrammes = String.Empty;
                             foreach (String MonitoringProgrammesList in monitoringStrategy.MonitoringProgrammes)
@@ -1884,7 +1888,7 @@ namespace MSFD_ART11_PDF
                 paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
                 // PNG and JPG files both load through the same AddImage call; the file must exist
                 // under Images at run time.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage("Images/MT_MESDC_EN_logo.png");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile("Images/MT_MESDC_EN_logo.png"));
                 imgLeft.Height = "1.25cm";
                 imgLeft.LockAspectRatio = true;
                 imgLeft.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1896,7 +1900,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgCenter = rowHeader.Cells[1].AddParagraph();
                 paraImgCenter.Format.Alignment = ParagraphAlignment.Left;
                 // The fixed centre logo.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage("Images/MT_ERA_Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage(ImageSource.FromFile("Images/MT_ERA_Logo.jpg"));
                 imgCenter.Height = "1.25cm";
                 imgCenter.LockAspectRatio = true;
                 imgCenter.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1908,7 +1912,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgRight = rowHeader.Cells[2].AddParagraph();
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
                 // The standard MSFD logo on the right, as in every template.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
                 imgRight.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -1972,14 +1976,14 @@ namespace MSFD_ART11_PDF
                     MigraDoc.DocumentObjectModel.Tables.Row rowProgramme = tblProgramme.AddRow();
                     rowProgramme.Cells[0].Format.Font.Bold = true;
                     rowProgramme.Cells[0].Format.Font.Color = Colors.White;
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#002060");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("MONITORING PROGRAMME", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeCode + " - " + monitoringProgramme.ProgrammeName);
 
                     //Initialize a new row that represents Description of the monitoring programme.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Introduction/overview of programme", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeDescription);
@@ -1989,7 +1993,7 @@ namespace MSFD_ART11_PDF
                     {
                         //Initialize a new row that represents Purpose of programme.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Purpose of programme", language));
                         String MonitoringPurpose = String.Empty;
                         foreach (String monitoringPurposeList in monitoringProgramme.MonitoringPurpose)
@@ -2011,7 +2015,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Other EU or international policies to which programme contributes.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Other EU or international policies to which programme contributes", language));
                             String OtherPoliciesConventions = String.Empty;
                             foreach (String OtherPoliciesConventionsList in monitoringProgramme.OtherPoliciesConventions)
@@ -2031,14 +2035,14 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Monitoring details.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring details", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         rowProgramme.Cells[1].AddParagraph(monitoringProgramme.MonitoringDetails);
 
                         //Initialize a new row that represents Ecosystem components, anthropogenic pressures and activities monitored.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Ecosystem components, anthropogenic pressures and activities monitored", language));
 
                         //It has been created to combine cells in a right way.
@@ -2068,7 +2072,7 @@ namespace MSFD_ART11_PDF
                             if (featureShortList.Element != null && featureShortList.Element.Length != 0)
                             {
                                 MigraDoc.DocumentObjectModel.Tables.Row rowElement = tblProgramme.AddRow();
-                                rowElement.Cells[1].Shading.Color = Color.Parse("#FBE4D5");
+                                rowElement.Cells[1].Shading.Color = Color.Parse("0xFFFBE4D5");
                                 rowElement.Cells[1].AddParagraph(txtLanguage.getText("Elements monitored", language));
 
                                 //It is used to combine cells in a right way.
@@ -2098,7 +2102,7 @@ namespace MSFD_ART11_PDF
                                     if (elementShortList.Criteria != null && elementShortList.Criteria.Length != 0)
                                     {
                                         MigraDoc.DocumentObjectModel.Tables.Row rowCriteria = tblProgramme.AddRow();
-                                        rowCriteria.Cells[2].Shading.Color = Color.Parse("#FBE4D5");
+                                        rowCriteria.Cells[2].Shading.Color = Color.Parse("0xFFFBE4D5");
                                         rowCriteria.Cells[2].AddParagraph(txtLanguage.getText("GES criteria addressed", language));
 
                                         //It is used to combine cells in a right way.
@@ -2130,7 +2134,7 @@ namespace MSFD_ART11_PDF
                                             if (criteriasShortList.Parameter != null && criteriasShortList.Parameter.Length != 0)
                                             {
                                                 MigraDoc.DocumentObjectModel.Tables.Row rowParameter = tblProgramme.AddRow();
-                                                rowParameter.Cells[3].Shading.Color = Color.Parse("#FBE4D5");
+                                                rowParameter.Cells[3].Shading.Color = Color.Parse("0xFFFBE4D5");
                                                 rowParameter.Cells[3].AddParagraph(txtLanguage.getText("Parameters monitored", language));
                                                 // The parameter row extends all three spans.
                                                 countFeatures++;
@@ -2185,7 +2189,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Spatial scope.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Spatial zones monitored", language));
                         String SpatialScopes = String.Empty;
                         foreach (String SpatialScopesList in monitoringProgramme.SpatialScope)
@@ -2204,7 +2208,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Area(s) where the programme takes place.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Area(s) where the programme takes place", language));
                         String MarineReportingUnit = String.Empty;
                         // No null check, so MarineReportingUnit is required in this template; a
@@ -2225,21 +2229,21 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Temporal scope.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Start(and end) date of the programme", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         rowProgramme.Cells[1].AddParagraph(monitoringProgramme.TemporalScope);
 
                         //Initialize a new row that represents Monitoring frequency.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Frequency of the monitoring", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         rowProgramme.Cells[1].AddParagraph(txtLanguage.getFrequency(monitoringProgramme.MonitoringFrequency, language));
 
                         //Initialize a new row that represents Monitoring type.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Type of monitoring", language));
                         String MonitoringType = String.Empty;
                         foreach (String monitoringTypeList in monitoringProgramme.MonitoringType)
@@ -2258,7 +2262,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Monitoring method.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring method", language));
                         String MonitoringMethod = String.Empty;
                         Boolean bMonitoringMethodData = false;
@@ -2304,7 +2308,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Quality control.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Quality control", language));
                         rowProgramme.Cells[1].MergeRight = 3;
                         // Printed as given; a null value leaves the cell empty.
@@ -2315,7 +2319,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Data management & access.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Data management and access", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.DataManagement);
@@ -2323,7 +2327,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Access to monitoring data.
                         rowProgramme = tblProgramme.AddRow();
-                        rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Access to monitoring data", language));
                         String dataAccess = String.Empty;
                         // A missing DataAccess list leaves the cell empty but the row still
@@ -2352,7 +2356,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Indicators to which the programme contributes.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Indicators to which the programme contributes", language));
                             String RelatedIndicators = String.Empty;
                             foreach (ART11_ProgrammesMonitoringProgrammeRelatedIndicator RelatedIndicatorList in monitoringProgramme.RelatedIndicator)
@@ -2375,7 +2379,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Contact.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Contact", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.Contact);
@@ -2386,7 +2390,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents References.
                             rowProgramme = tblProgramme.AddRow();
-                            rowProgramme.Cells[0].Shading.Color = Color.Parse("#A8D08D");
+                            rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFA8D08D");
                             rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("References", language));
                             rowProgramme.Cells[1].MergeRight = 3;
                             rowProgramme.Cells[1].AddParagraph(monitoringProgramme.References);
@@ -2463,7 +2467,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgLeft = rowHeader.Cells[0].AddParagraph();
                 paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
                 // The fixed left logo, independent of the image box.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage("Images/MT_MESDC_EN_logo.png");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile("Images/MT_MESDC_EN_logo.png"));
                 imgLeft.Height = "1.25cm";
                 imgLeft.LockAspectRatio = true;
                 imgLeft.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -2475,7 +2479,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgCenter = rowHeader.Cells[1].AddParagraph();
                 paraImgCenter.Format.Alignment = ParagraphAlignment.Left;
                 // The fixed centre logo.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage("Images/MT_ERA_Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgCenter = paraImgCenter.AddImage(ImageSource.FromFile("Images/MT_ERA_Logo.jpg"));
                 imgCenter.Height = "1.25cm";
                 imgCenter.LockAspectRatio = true;
                 imgCenter.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -2487,7 +2491,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgRight = rowHeader.Cells[2].AddParagraph();
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
                 // The standard MSFD logo on the right.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
                 imgRight.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -2550,20 +2554,20 @@ namespace MSFD_ART11_PDF
                         MigraDoc.DocumentObjectModel.Tables.Row rowStrategiy = tblStrategy.AddRow();
                         rowStrategiy.Cells[0].Format.Font.Bold = true;
                         rowStrategiy.Cells[0].Format.Font.Color = Colors.White;
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#002060");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("MONITORING STRATEGY", language));
                         rowStrategiy.Cells[1].AddParagraph(txtLanguage.getGESComponent(monitoringStrategy.Descriptor, language));
 
                         //Initialize a new row that represents monitoring strategy
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         // A literal label, not looked up through Texts.
                         rowStrategiy.Cells[0].AddParagraph("Description of the monitoring strategy");
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.MonitoringStrategyDescription);
 
                         //Initialize a new row that represents gaps and plans
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Description of the gaps and plans to complete the implementation of monitoring", language));
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.Gaps_Plans);
 
@@ -2572,7 +2576,7 @@ namespace MSFD_ART11_PDF
                         {
                             //Initialize a new row that represents Monitoring programmes that contribute to this strategy.
                             rowStrategiy = tblStrategy.AddRow();
-                            rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                            rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Monitoring programmes that contribute to this strategy", language));
                             String MonitoringProgrammes = String.Empty;
                             foreach (String MonitoringProgrammesList in monitoringStrategy.MonitoringProgrammes)
@@ -2664,7 +2668,7 @@ namespace MSFD_ART11_PDF
                 {
                     Paragraph paraImgLeft = rowHeader.Cells[0].AddParagraph();
                     paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(this.txtImageFile.Text);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile(this.txtImageFile.Text));
                     imgLeft.Height = "1.25cm";
                     imgLeft.LockAspectRatio = true;
                     imgLeft.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -2676,7 +2680,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgRight = rowHeader.Cells[1].AddParagraph();
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
                 // The standard logo in the narrower right-hand cell.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
                 imgRight.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -2742,7 +2746,7 @@ namespace MSFD_ART11_PDF
                     // below.
                     rowProgramme.Cells[0].Format.Font.Bold = true;
                     rowProgramme.Cells[0].Format.Font.Color = Colors.White;
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#002060");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("MONITORING PROGRAMME", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // A combined value shown in addition to the separate rows that follow.
@@ -2750,28 +2754,28 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents monitoring programme code.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring programme code", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeCode);
 
                     //Initialize a new row that represents Monitoring programme name.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring programme name", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeName);
 
                     //Initialize a new row that represents Description of the monitoring programme.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Description of the monitoring programme", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.ProgrammeDescription);
                     
                     //Initialize a new row that represents Other EU or international policies to which programme contributes.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Other EU or international policies to which programme contributes", language));
                     String OtherPoliciesConventions = String.Empty;
                     //Condition to avoid an exception.
@@ -2794,7 +2798,7 @@ namespace MSFD_ART11_PDF
                     
                     //Initialize a new row that represents Regional cooperation - coordination.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Regional cooperation - coordination", language));
                     String RegionalCooperationCoordination = String.Empty;
                     //Condition to avoid an exception.
@@ -2819,7 +2823,7 @@ namespace MSFD_ART11_PDF
                     
                     //Initialize a new row that represents Regional cooperation - countries.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Regional cooperation - countries", language));
                     // Country codes are translated through getCountry.
                     String RegionalCooperationCountries = String.Empty;
@@ -2843,7 +2847,7 @@ namespace MSFD_ART11_PDF
                     
                     //Initialize a new row that represents Regional cooperation - implementation.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Regional cooperation - implementation", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // Free text printed as given; null leaves the cell empty.
@@ -2851,14 +2855,14 @@ namespace MSFD_ART11_PDF
                     
                     //Initialize a new row that represents Temporal scope.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Start(and end) date of the programme", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.TemporalScope);
 
                     //Initialize a new row that represents Spatial scope.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Spatial zones monitored", language));
                     String SpatialScopes = String.Empty;
                     // No null check, so SpatialScope is required here.
@@ -2878,7 +2882,7 @@ namespace MSFD_ART11_PDF
                     
                     //Initialize a new row that represents Marine reporting units.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Marine reporting units", language));
                     // Reporting units are listed untranslated and may be absent.
                     String MarineReportingUnits = String.Empty;
@@ -2902,7 +2906,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Purpose of programme.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Purpose of programme", language));
                     String MonitoringPurpose = String.Empty;
                     // No null check, so MonitoringPurpose is required here.
@@ -2922,7 +2926,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Monitoring type.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Type of monitoring", language));
                     String MonitoringType = String.Empty;
                     // No null check, so MonitoringType is required here.
@@ -2942,14 +2946,14 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Monitoring details.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring details", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.MonitoringDetails);
 
                     //Initialize a new row that represents Monitoring method.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Monitoring method", language));
                     String MonitoringMethod = String.Empty;
                     // A missing method list gives an empty cell.
@@ -2976,7 +2980,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Other monitoring method.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Other monitoring method", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // Always shown, even when no "OTH" code was given; null leaves the cell empty.
@@ -2984,14 +2988,14 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Quality control.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Quality control", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     rowProgramme.Cells[1].AddParagraph(monitoringProgramme.QualityControl);
 
                     //Initialize a new row that represents Monitoring frequency.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Frequency of the monitoring", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // A single translated frequency code.
@@ -2999,7 +3003,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Data management & access.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Data management and access", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // A null value leaves the row present but blank.
@@ -3010,7 +3014,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Access to monitoring data.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Access to monitoring data", language));
                     String dataAccess = String.Empty;
                     // A missing DataAccess list leaves the cell empty.
@@ -3033,7 +3037,7 @@ namespace MSFD_ART11_PDF
                     
                     //Initialize a new row that represents Contact.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Contact", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // The contact row always appears; the text is added only when present.
@@ -3044,7 +3048,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents References.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("References", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // The references row always appears; the text is added only when present.
@@ -3057,7 +3061,7 @@ namespace MSFD_ART11_PDF
                     rowProgramme = tblProgramme.AddRow();
                     // The component block comes after the contact rows in this template, so its
                     // merged label sits near the end of the table.
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Ecosystem components, anthropogenic pressures and activities monitored", language));
                     
                     //It is used to combine cells in a right way.
@@ -3088,7 +3092,7 @@ namespace MSFD_ART11_PDF
                         if (featureShortList.Element != null && featureShortList.Element.Length != 0)
                         {
                             MigraDoc.DocumentObjectModel.Tables.Row rowElement = tblProgramme.AddRow();
-                            rowElement.Cells[1].Shading.Color = Color.Parse("#FBE4D5");
+                            rowElement.Cells[1].Shading.Color = Color.Parse("0xFFFBE4D5");
                             rowElement.Cells[1].AddParagraph(txtLanguage.getText("Elements monitored", language));
 
                             //It is used to combine cells in a right way.
@@ -3118,7 +3122,7 @@ namespace MSFD_ART11_PDF
                                 if (elementShortList.Criteria != null && elementShortList.Criteria.Length != 0)
                                 {
                                     MigraDoc.DocumentObjectModel.Tables.Row rowCriteria = tblProgramme.AddRow();
-                                    rowCriteria.Cells[2].Shading.Color = Color.Parse("#FBE4D5");
+                                    rowCriteria.Cells[2].Shading.Color = Color.Parse("0xFFFBE4D5");
                                     rowCriteria.Cells[2].AddParagraph(txtLanguage.getText("GES criteria addressed", language));
 
                                     //It is used to combine cells in a right way.
@@ -3150,7 +3154,7 @@ namespace MSFD_ART11_PDF
                                         if (criteriasShortList.Parameter != null && criteriasShortList.Parameter.Length != 0)
                                         {
                                             MigraDoc.DocumentObjectModel.Tables.Row rowParameter = tblProgramme.AddRow();
-                                            rowParameter.Cells[3].Shading.Color = Color.Parse("#FBE4D5");
+                                            rowParameter.Cells[3].Shading.Color = Color.Parse("0xFFFBE4D5");
                                             rowParameter.Cells[3].AddParagraph(txtLanguage.getText("Parameters monitored", language));
                                             // The parameter row extends all three spans.
                                             countFeatures++;
@@ -3205,7 +3209,7 @@ namespace MSFD_ART11_PDF
 
                     //Initialize a new row that represents Indicators to which the programme contributes.
                     rowProgramme = tblProgramme.AddRow();
-                    rowProgramme.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                    rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Indicators to which the programme contributes", language));
                     // The indicator row always appears; it stays blank when there are no
                     // indicators.
@@ -3300,7 +3304,7 @@ namespace MSFD_ART11_PDF
                 {
                     Paragraph paraImgLeft = rowHeader.Cells[0].AddParagraph();
                     paraImgLeft.Format.Alignment = ParagraphAlignment.Left;
-                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(this.txtImageFile.Text);
+                    MigraDoc.DocumentObjectModel.Shapes.Image imgLeft = paraImgLeft.AddImage(ImageSource.FromFile(this.txtImageFile.Text));
                     imgLeft.Height = "1.25cm";
                     imgLeft.LockAspectRatio = true;
                     imgLeft.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -3312,7 +3316,7 @@ namespace MSFD_ART11_PDF
                 Paragraph paraImgRight = rowHeader.Cells[1].AddParagraph();
                 paraImgRight.Format.Alignment = ParagraphAlignment.Right;
                 // The standard logo on the right.
-                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage("Images/MSFD-Logo.jpg");
+                MigraDoc.DocumentObjectModel.Shapes.Image imgRight = paraImgRight.AddImage(ImageSource.FromFile("Images/MSFD-Logo.jpg"));
                 imgRight.Height = "1.25cm";
                 imgRight.LockAspectRatio = true;
                 imgRight.RelativeVertical = MigraDoc.DocumentObjectModel.Shapes.RelativeVertical.Line;
@@ -3375,27 +3379,27 @@ namespace MSFD_ART11_PDF
                         MigraDoc.DocumentObjectModel.Tables.Row rowStrategiy = tblStrategy.AddRow();
                         rowStrategiy.Cells[0].Format.Font.Bold = true;
                         rowStrategiy.Cells[0].Format.Font.Color = Colors.White;
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#002060");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFF002060");
                         // The title value cell is left empty; the descriptor has its own row
                         // below.
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("MONITORING STRATEGY", language));
 
                         //Initialize a new row that represents Descriptor.
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Descriptor", language));
                         // Translated through the same lookup as GES criteria.
                         rowStrategiy.Cells[1].AddParagraph(txtLanguage.getGESComponent(monitoringStrategy.Descriptor, language));
 
                         //Initialize a new row that represents monitoring strategy
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Description of the monitoring strategy", language));
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.MonitoringStrategyDescription);
 
                         //Initialize a new row that represents Related targets
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Related targets", language));
                         //Condition to avoid an exception.
                         if (monitoringStrategy.RelatedTargets != null)
@@ -3418,7 +3422,7 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Related measures
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Related measures", language));
                         //Condition to avoid an exception.
                         if (monitoringStrategy.RelatedMeasures != null)
@@ -3441,32 +3445,32 @@ namespace MSFD_ART11_PDF
 
                         //Initialize a new row that represents Coverage GES criteria
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Coverage GES criteria", language));
                         // Each coverage value is translated through getCoverage.
                         rowStrategiy.Cells[1].AddParagraph(txtLanguage.getCoverage(monitoringStrategy.Coverage_GEScriteria, language));
 
                         //Initialize a new row that represents Coverage Targets
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Coverage Targets", language));
                         rowStrategiy.Cells[1].AddParagraph(txtLanguage.getCoverage(monitoringStrategy.Coverage_Targets, language));
 
                         //Initialize a new row that represents Coverage Measures
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Coverage Measures", language));
                         rowStrategiy.Cells[1].AddParagraph(txtLanguage.getCoverage(monitoringStrategy.Coverage_Measures, language));
 
                         //Initialize a new row that represents gaps and plans
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Description of the gaps and plans to complete the implementation of monitoring", language));
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.Gaps_Plans);
 
                         //Initialize a new row that represents Monitoring programmes that contribute to this strategy.
                         rowStrategiy = tblStrategy.AddRow();
-                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("#FBE4D5");
+                        rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                         rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Monitoring programmes that contribute to this strategy", language));
                         //Check if Monitoring programmes is available.
                         if (monitoringStrategy.MonitoringProgrammes != null)
