@@ -1779,9 +1779,9 @@ namespace MSFD_ART11_PDF
                         //Initialize a new row that represents monitoring strategy
                         rowStrategiy = tblStrategy.AddRow();
                         rowStrategiy.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
-                        // This label is passed as a literal, not through Texts, so it always
-                        // appears in English even in Dutch or French output.
-                        rowStrategiy.Cells[0].AddParagraph("Description of the monitoring strategy");
+                        // Looked up through Texts like the other labels, so it follows the
+                        // Belgian template's language.
+                        rowStrategiy.Cells[0].AddParagraph(txtLanguage.getText("Description of the monitoring strategy", language));
                         rowStrategiy.Cells[1].AddParagraph(monitoringStrategy.MonitoringStrategyDescription);
 
                         //Initialize a new row that represents gaps and plans
@@ -2850,8 +2850,9 @@ namespace MSFD_ART11_PDF
                     rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Regional cooperation - implementation", language));
                     rowProgramme.Cells[1].MergeRight = 3;
-                    // Free text printed as given; null leaves the cell empty.
-                    rowProgramme.Cells[1].AddParagraph(monitoringProgramme.RegionalCooperation_implementation);
+                    // Translated through the RegionalCooperation_implementations table; null
+                    // leaves the cell empty.
+                    rowProgramme.Cells[1].AddParagraph(txtLanguage.getRegionalCooperation_implementation(monitoringProgramme.RegionalCooperation_implementation, language));
                     
                     //Initialize a new row that represents Temporal scope.
                     rowProgramme = tblProgramme.AddRow();
