@@ -145,12 +145,12 @@ namespace MSFD_ART11_PDF.Tests
         }
 
         /// <summary>
-        /// Types the file into an open dialog's file name box and presses Open.
+        /// Types the file into a file dialog's name box and presses Open or Save.
         /// </summary>
         static void Choose(Form dialog, string file)
         {
             AllControls(dialog).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
-            AllControls(dialog).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            AllControls(dialog).OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
         }
 
         [Fact]
@@ -182,6 +182,20 @@ namespace MSFD_ART11_PDF.Tests
             Assert.DoesNotContain("Output file", windows);
         }
 
+        [Fact]
+        public void ConvertButton_RunsTheChosenTemplatesConverter()
+        {
+            string output = Path.Combine(outputFolder, "chosen.rtf");
+            Control<ComboBox>("cmbTemplates").SelectedItem = "Belgium Template (French)";
+            Control<ComboBox>("cmbFormats").SelectedItem = "RTF";
+            Control<ComboBox>("cmbSchemas").SelectedItem = "Article 11 Strategies";
+            Control<TextBox>("txtInputFile").Text = Path.GetFullPath("Data/strategies.xml");
+            string windows = CloseWindows(() => Control<Button>("btnConvert").PerformClick(),
+                window => { if (window.Text == "Output file") Choose(window, output); else window.Close(); });
+            Assert.Contains("The convert process for the Article 11 Strategies schema has been finished successfully.", windows);
+            Assert.Contains("STRAT\\u201?GIE DE SURVEILLANCE", File.ReadAllText(output));
+        }
+
         [Theory]
         [InlineData("convertART11_Programmes", "English", "MONITORING PROGRAMME|BE-MP-01 - Harbour porpoise survey|Introduction/overview of programme|Marine mammals|Harbour porpoise|D1 - Biological diversity|Abundance|Calf ratio|Environmental state and impacts|Habitats Directive|Territorial waters|Yearly|In-situ sampling|IND-01 - Porpoise abundance indicator|BE-MP-02 - Cod stock survey|Monitoring programmes")]
         [InlineData("convertART11_Programmes", "Dutch", "MONITORINGPROGRAMMA|Inleiding/overzicht van het programma|Zeezoogdieren|Bruinvis|Verspreiding|Monitoringprogramma's")]
@@ -211,7 +225,7 @@ namespace MSFD_ART11_PDF.Tests
         }
 
         [Theory]
-        [InlineData("convertART11_Programmes", "programmes.xml", "Zeezoogdieren|Bruinvis|Calf ratio|BE-MP-02 - Cod stock survey")]
+        [InlineData("convertART11_Programmes", "programmes.xml", "Zeezoogdieren|Bruinvis|Calf ratio|BE-MP-02 - Cod stock survey|\\clvmgf")]
         [InlineData("convertART11_Strategies", "strategies.xml", "MONITORINGSTRATEGIE|D5 - Eutrofi\\u235?ring|Seafloor litter to be added.")]
         public void Reports_ConvertToRtf_WithTablesAndHeaderImages(string converter, string input, string expected)
         {
@@ -222,6 +236,7 @@ namespace MSFD_ART11_PDF.Tests
             Assert.Contains("\\pngblip", rtf);
             Assert.Contains("\\jpegblip", rtf);
             Assert.Contains("\\chpgn", rtf);
+            Assert.Contains("\\clcbpat", rtf);
             Assert.True(Regex.Matches(rtf, @"\\row\b").Count > 10);
         }
 
