@@ -2850,8 +2850,7 @@ namespace MSFD_ART11_PDF
                     rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Regional cooperation - implementation", language));
                     rowProgramme.Cells[1].MergeRight = 3;
-                    // Translated through the RegionalCooperation_implementations table; null
-                    // leaves the cell empty.
+                    // Translated through the RegionalCooperation_implementations table.
                     rowProgramme.Cells[1].AddParagraph(txtLanguage.getRegionalCooperation_implementation(monitoringProgramme.RegionalCooperation_implementation, language));
                     
                     //Initialize a new row that represents Temporal scope.
