@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -134,7 +135,7 @@ namespace MSFD_ART11_PDF.Tests
             Assert.Equal(image, Control<Label>("label2").Visible);
         }
 
-        static System.Collections.Generic.IEnumerable<Control> AllControls(Control parent)
+        static IEnumerable<Control> AllControls(Control parent)
         {
             foreach (Control child in parent.Controls)
             {
