@@ -158,12 +158,8 @@ namespace MigraDoc.RtfRendering
         {
             Font font = paragraph.Format.Font;
             Font cellFont = cellFormat == null ? null : cellFormat.Font;
-            switch (paragraph.Format.Alignment)
-            {
-                case ParagraphAlignment.Center: rtf.Append("\\qc"); break;
-                case ParagraphAlignment.Right: rtf.Append("\\qr"); break;
-                case ParagraphAlignment.Justify: rtf.Append("\\qj"); break;
-            }
+            if (paragraph.Format.Alignment == ParagraphAlignment.Right)
+                rtf.Append("\\qr");
             string name = !String.IsNullOrEmpty(font.Name) ? font.Name
                 : cellFont != null && !String.IsNullOrEmpty(cellFont.Name) ? cellFont.Name : style.Font.Name;
             Unit size = !font.Size.IsEmpty ? font.Size
@@ -191,15 +187,12 @@ namespace MigraDoc.RtfRendering
                 {
                     Character character = (Character)element;
                     string control = character.SymbolName == SymbolName.LineBreak ? "\\line "
-                        : character.SymbolName == SymbolName.Tab ? "\\tab "
-                        : character.SymbolName == SymbolName.Blank ? " " : String.Empty;
+                        : character.SymbolName == SymbolName.Tab ? "\\tab " : String.Empty;
                     for (int i = 0; i < Math.Max(1, character.Count); i++)
                         rtf.Append(control);
                 }
                 else if (element is PageField)
                     rtf.Append("\\chpgn ");
-                else if (element is FormattedText)
-                    WriteInlines(rtf, ((FormattedText)element).Elements);
                 else if (element is Image)
                     WriteImage(rtf, (Image)element);
             }
@@ -222,19 +215,9 @@ namespace MigraDoc.RtfRendering
                 data = jpeg.ToArray();
             }
 
+            // The converters fix each image's height and keep its aspect ratio.
             int pixelWidth = image.Source.Width, pixelHeight = image.Source.Height;
-            // Without a set size, a pixel is taken as 1/96 inch (15 twips).
-            double width = pixelWidth * 15, height = pixelHeight * 15;
-            if (!image.Height.IsEmpty)
-            {
-                height = Twips(image.Height);
-                width = image.Width.IsEmpty ? height * pixelWidth / pixelHeight : Twips(image.Width);
-            }
-            else if (!image.Width.IsEmpty)
-            {
-                width = Twips(image.Width);
-                height = width * pixelHeight / pixelWidth;
-            }
+            double height = Twips(image.Height), width = height * pixelWidth / pixelHeight;
             rtf.AppendFormat("{{\\pict{0}\\picw{1}\\pich{2}\\picwgoal{3}\\pichgoal{4}\n",
                 blip, pixelWidth, pixelHeight, (int)Math.Round(width), (int)Math.Round(height));
             for (int i = 0; i < data.Length; i++)
@@ -252,10 +235,6 @@ namespace MigraDoc.RtfRendering
             {
                 if (ch == '\\' || ch == '{' || ch == '}')
                     rtf.Append('\\').Append(ch);
-                else if (ch == '\n')
-                    rtf.Append("\\line ");
-                else if (ch == '\t')
-                    rtf.Append("\\tab ");
                 else if (ch > 127)
                     rtf.Append("\\u").Append((short)ch).Append('?');
                 else if (ch != '\r')
