@@ -2850,8 +2850,12 @@ namespace MSFD_ART11_PDF
                     rowProgramme.Cells[0].Shading.Color = Color.Parse("0xFFFBE4D5");
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Regional cooperation - implementation", language));
                     rowProgramme.Cells[1].MergeRight = 3;
-                    // Translated through the RegionalCooperation_implementations table.
-                    rowProgramme.Cells[1].AddParagraph(txtLanguage.getRegionalCooperation_implementation(monitoringProgramme.RegionalCooperation_implementation, language));
+                    // Translated through the RegionalCooperation_implementations table; null
+                    // leaves the cell empty.
+                    if (monitoringProgramme.RegionalCooperation_implementation != null)
+                    {
+                        rowProgramme.Cells[1].AddParagraph(txtLanguage.getRegionalCooperation_implementation(monitoringProgramme.RegionalCooperation_implementation, language));
+                    }
                     
                     //Initialize a new row that represents Temporal scope.
                     rowProgramme = tblProgramme.AddRow();
@@ -2984,7 +2988,10 @@ namespace MSFD_ART11_PDF
                     rowProgramme.Cells[0].AddParagraph(txtLanguage.getText("Other monitoring method", language));
                     rowProgramme.Cells[1].MergeRight = 3;
                     // Always shown, even when no "OTH" code was given; null leaves the cell empty.
-                    rowProgramme.Cells[1].AddParagraph(monitoringProgramme.MonitoringMethodOther);
+                    if (monitoringProgramme.MonitoringMethodOther != null)
+                    {
+                        rowProgramme.Cells[1].AddParagraph(monitoringProgramme.MonitoringMethodOther);
+                    }
 
                     //Initialize a new row that represents Quality control.
                     rowProgramme = tblProgramme.AddRow();

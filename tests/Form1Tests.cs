@@ -204,7 +204,7 @@ namespace MSFD_ART11_PDF.Tests
         [InlineData("convertART11_Programmes_BE", "Dutch", "MONITORINGPROGRAMMA|Doel van het programma|Kabeljauw")]
         [InlineData("convertART11_Programmes_BE", "English", "MONITORING PROGRAMME|Purpose of programme|Atlantic cod")]
         [InlineData("convertART11_Programmes_BE", "French", "PROGRAMME DE SURVEILLANCE|Objet du programme|Marsouin commun|Calf ratio")]
-        [InlineData("convertART11_Programmes_DE", "German", "Code des Überwachungsprogramms|BE-MP-01|Regionale Zusammenarbeit - Umsetzung|Gemeinsame Überwachung|Koordinierte Überwachung|Niederlande|Regionales Meeresübereinkommen|Flugzeuggestützte Erfassung|Acoustic click detectors|ANS-BE-MS-1|Schweinswal")]
+        [InlineData("convertART11_Programmes_DE", "German", "Code des Überwachungsprogramms|BE-MP-01|Regionale Zusammenarbeit - Umsetzung|Gemeinsame Überwachung|BE-MP-02|Niederlande|Regionales Meeresübereinkommen|Flugzeuggestützte Erfassung|Acoustic click detectors|ANS-BE-MS-1|Schweinswal")]
         [InlineData("convertART11_Programmes_MT", "English", "Area(s) where the programme takes place|ANS-BE-MS-1|Aerial survey, Acoustic click detectors|Quality control|https://data.example.org/porpoise|Harbour porpoise")]
         public void Programmes_ConvertToPdf_InEveryTemplate(string converter, string language, string expected)
         {
