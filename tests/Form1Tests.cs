@@ -198,29 +198,21 @@ namespace MSFD_ART11_PDF.Tests
         }
 
         [Theory]
-        [InlineData("convertART11_Programmes", "English", "MONITORING PROGRAMME|BE-MP-01 - Harbour porpoise survey|Introduction/overview of programme|Marine mammals|Harbour porpoise|D1 - Biological diversity|Abundance|Calf ratio|Environmental state and impacts|Habitats Directive|Territorial waters|Yearly|In-situ sampling|IND-01 - Porpoise abundance indicator|BE-MP-02 - Cod stock survey|Monitoring programmes")]
-        [InlineData("convertART11_Programmes", "Dutch", "MONITORINGPROGRAMMA|Inleiding/overzicht van het programma|Zeezoogdieren|Bruinvis|Verspreiding|Monitoringprogramma's")]
-        [InlineData("convertART11_Programmes", "German", "ÜBERWACHUNGSPROGRAMM|Einleitung/Überblick über das Programm|Meeressäugetiere|Schweinswal|Verbreitung|Überwachungsprogramme")]
-        [InlineData("convertART11_Programmes_BE", "Dutch", "MONITORINGPROGRAMMA|Doel van het programma|Kabeljauw")]
-        [InlineData("convertART11_Programmes_BE", "English", "MONITORING PROGRAMME|Purpose of programme|Atlantic cod")]
-        [InlineData("convertART11_Programmes_BE", "French", "PROGRAMME DE SURVEILLANCE|Objet du programme|Marsouin commun|Calf ratio")]
-        [InlineData("convertART11_Programmes_DE", "German", "Code des Überwachungsprogramms|BE-MP-01|Regionale Zusammenarbeit - Umsetzung|Gemeinsame Überwachung|BE-MP-02|Niederlande|Regionales Meeresübereinkommen|Flugzeuggestützte Erfassung|Acoustic click detectors|ANS-BE-MS-1|Schweinswal")]
-        [InlineData("convertART11_Programmes_MT", "English", "Area(s) where the programme takes place|ANS-BE-MS-1|Aerial survey, Acoustic click detectors|Quality control|https://data.example.org/porpoise|Harbour porpoise")]
-        public void Programmes_ConvertToPdf_InEveryTemplate(string converter, string language, string expected)
+        [InlineData("convertART11_Programmes", "programmes.xml", "English", "MONITORING PROGRAMME|BE-MP-01 - Harbour porpoise survey|Introduction/overview of programme|Marine mammals|Harbour porpoise|D1 - Biological diversity|Abundance|Calf ratio|Environmental state and impacts|Habitats Directive|Territorial waters|Yearly|In-situ sampling|IND-01 - Porpoise abundance indicator|BE-MP-02 - Cod stock survey|Monitoring programmes")]
+        [InlineData("convertART11_Programmes", "programmes.xml", "Dutch", "MONITORINGPROGRAMMA|Inleiding/overzicht van het programma|Zeezoogdieren|Bruinvis|Verspreiding|Monitoringprogramma's")]
+        [InlineData("convertART11_Programmes", "programmes.xml", "German", "ÜBERWACHUNGSPROGRAMM|Einleitung/Überblick über das Programm|Meeressäugetiere|Schweinswal|Verbreitung|Überwachungsprogramme")]
+        [InlineData("convertART11_Programmes_BE", "programmes.xml", "Dutch", "MONITORINGPROGRAMMA|Doel van het programma|Kabeljauw")]
+        [InlineData("convertART11_Programmes_BE", "programmes.xml", "English", "MONITORING PROGRAMME|Purpose of programme|Atlantic cod")]
+        [InlineData("convertART11_Programmes_BE", "programmes.xml", "French", "PROGRAMME DE SURVEILLANCE|Objet du programme|Marsouin commun|Calf ratio")]
+        [InlineData("convertART11_Programmes_DE", "programmes.xml", "German", "Code des Überwachungsprogramms|BE-MP-01|Regionale Zusammenarbeit - Umsetzung|Gemeinsame Überwachung|BE-MP-02|Niederlande|Regionales Meeresübereinkommen|Flugzeuggestützte Erfassung|Acoustic click detectors|ANS-BE-MS-1|Schweinswal")]
+        [InlineData("convertART11_Programmes_MT", "programmes.xml", "English", "Area(s) where the programme takes place|ANS-BE-MS-1|Aerial survey, Acoustic click detectors|Quality control|https://data.example.org/porpoise|Harbour porpoise")]
+        [InlineData("convertART11_Strategies", "strategies.xml", "Portuguese", "ESTRATÉGIA DE MONITORIZAÇÃO|D1 - Biodiversidade|Biodiversity is followed|BE-MP-01, BE-MP-03|D10 - Lixo marinho|Estratégias de monitorização")]
+        [InlineData("convertART11_Strategies_BE", "strategies.xml", "French", "STRATÉGIE DE SURVEILLANCE|Description de la stratégie de surveillance|D5 - Eutrophisation|Seafloor litter to be added.")]
+        [InlineData("convertART11_Strategies_DE", "strategies.xml", "German", "Deskriptor|Zugehörige Umweltziele|T1.1, T1.2|Zugehörige Maßnahmen|M-01 - Protected area management|Angemessene Überwachung ist vorhanden|D10 - Abfälle im Meer")]
+        [InlineData("convertART11_Strategies_MT", "strategies.xml", "English", "MONITORING STRATEGY|Description of the monitoring strategy|D5 - Eutrophication|BE-MP-04")]
+        public void Reports_ConvertToPdf_InEveryTemplate(string converter, string input, string language, string expected)
         {
-            string text = PdfText(Convert(converter, "programmes.xml", "PDF", language));
-            foreach (string part in expected.Split('|'))
-                Assert.Contains(part, text);
-        }
-
-        [Theory]
-        [InlineData("convertART11_Strategies", "Portuguese", "ESTRATÉGIA DE MONITORIZAÇÃO|D1 - Biodiversidade|Biodiversity is followed|BE-MP-01, BE-MP-03|D10 - Lixo marinho|Estratégias de monitorização")]
-        [InlineData("convertART11_Strategies_BE", "French", "STRATÉGIE DE SURVEILLANCE|Description de la stratégie de surveillance|D5 - Eutrophisation|Seafloor litter to be added.")]
-        [InlineData("convertART11_Strategies_DE", "German", "Deskriptor|Zugehörige Umweltziele|T1.1, T1.2|Zugehörige Maßnahmen|M-01 - Protected area management|Angemessene Überwachung ist vorhanden|D10 - Abfälle im Meer")]
-        [InlineData("convertART11_Strategies_MT", "English", "MONITORING STRATEGY|Description of the monitoring strategy|D5 - Eutrophication|BE-MP-04")]
-        public void Strategies_ConvertToPdf_InEveryTemplate(string converter, string language, string expected)
-        {
-            string text = PdfText(Convert(converter, "strategies.xml", "PDF", language));
+            string text = PdfText(Convert(converter, input, "PDF", language));
             foreach (string part in expected.Split('|'))
                 Assert.Contains(part, text);
         }
